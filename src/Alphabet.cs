@@ -51,7 +51,7 @@ namespace Learn_Kana_Easy___Basic
                         else
                             MessageBox.Show(symbols[i * 2].ToString() + " and " + symbols[(i * 2) + 1] + " = null");
                     }
-                    catch (Exception ex)
+                    catch (System.Exception ex)
                     {
                         MessageBox.Show("Error occured:\n\n" + ex.ToString());
                     }
@@ -72,7 +72,7 @@ namespace Learn_Kana_Easy___Basic
                     familyOrder[j] = Int32.Parse(orders[i]);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // After this message the object is only partly built. Fields assigned before the
                 // failure keep their values, and the order arrays may be null or partly filled.
@@ -104,7 +104,7 @@ namespace Learn_Kana_Easy___Basic
                         else
                             MessageBox.Show(symbols[i * 2].ToString() + " and " + symbols[(i * 2) + 1] + " = null");
                     }
-                    catch (Exception ex)
+                    catch (System.Exception ex)
                     {
                         MessageBox.Show("Error occured:\n\n" + ex.ToString());
                     }
@@ -120,7 +120,7 @@ namespace Learn_Kana_Easy___Basic
                     familyOrder[j] = Int32.Parse(orders[i]);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 MessageBox.Show("alphabet construction error: " + ex.ToString());
             }

@@ -2523,7 +2523,7 @@ namespace Learn_Kana_Easy___Basic
             this.Text = "Learn Kana Easy - ";
             this.Load += new System.EventHandler(this.Main_Load);
             this.ResizeBegin += new System.EventHandler(this.Main_ResizeBegin);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed_1);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
             this.Resize += new System.EventHandler(this.Main_Resize);
             this.ResizeEnd += new System.EventHandler(this.Main_ResizeEnd);

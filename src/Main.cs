@@ -713,7 +713,7 @@ namespace Learn_Kana_Easy___Basic
                     case "rbnTestAll":
                         status = 0;
                         break;
-                    case "rbnTestInactive":
+                    case "rbnTestInActive":
                         status = 1;
                         break;
                     case "rbnTestStudying":

@@ -496,7 +496,7 @@ namespace Learn_Kana_Easy___Basic
         /// <summary>
         /// Same shape as the Button overload, applied to a Panel.
         /// </summary>
-        public void curveEdge(Panel pnl)
+        public static void curveEdge(Panel pnl)
         {
             int diameter = 8;
             System.Drawing.Drawing2D.GraphicsPath path = new GraphicsPath();

@@ -114,10 +114,10 @@ namespace Learn_Kana_Easy___Basic
                     //store the seperated details in one string in one line
                     string toWrite = "";
                     //holds the seperations to write to the file back with
-                    toWrite += getDate().ToShortDateString() + ";";
+                    toWrite += getDate().Day + "/" + getDate().Month + "/" + getDate().Year + ";";
                     // Every field, including the last, ends with ';', so splitting the line on ';'
-                    // gives a trailing empty entry. ToShortDateString follows the current culture,
-                    // so the stored date format changes with regional settings.
+                    // gives a trailing empty entry. The date is day/month/year, as Main_Load and
+                    // ProgressPage read it.
                     toWrite += "234;";
                     toWrite += "0;";
                     toWrite += "0;";
