@@ -24,24 +24,13 @@ namespace Learn_Kana_Easy___Basic
         /// </summary>
         public string[,] definitions;
         public Panel[,] pnlCells;
-        public Panel[,] pnlCellsBack;
         public Label[,] lblCells;
         public Label lblFound = new Label();
-        public FlowLayoutPanel pairsGrid = new FlowLayoutPanel();
         /// <summary>
         /// {i, j} of the selected cell, meaningful only while selecting is true.
         /// </summary>
         public int[] clickCoords = new int[2];
         public bool selecting = false;
-        /// <summary>
-        /// panels[0] is the maroon outer frame and panels[1] is the inner panel that holds
-        /// btnReset.
-        /// </summary>
-        public Panel[] panels = new Panel[2];
-        public Button btnReset = new Button();
-        public Pairs()
-        {
-        }
         public Pairs(Panel pairsPage, string name, string alphabet, string difficulty, int size, string[,] values, string[,] definitions, int numOfDefinitions)
         {
             try
@@ -54,10 +43,10 @@ namespace Learn_Kana_Easy___Basic
                 this.numOfDefinitions = numOfDefinitions;
 
                 pnlCells = new Panel[size, size];
-                pnlCellsBack = new Panel[size, size];
                 lblCells = new Label[size, size];
 
                 Padding marginZero = new Padding(0);
+                FlowLayoutPanel pairsGrid = new FlowLayoutPanel();
                 pairsGrid.Margin = marginZero;
 
                 // Cells are added row by row into a flow panel size*60+5 wide, so exactly size
@@ -77,29 +66,29 @@ namespace Learn_Kana_Easy___Basic
                         lblCells[i, j].Cursor = Cursors.Hand;
                         lblCells[i, j].Click += new EventHandler(lblCells_Click);
 
-                        pnlCellsBack[i, j] = new Panel();
-                        pnlCellsBack[i, j].BackColor = Color.Maroon;
-                        pnlCellsBack[i, j].Height = 60;
-                        pnlCellsBack[i, j].Width = 60;
-                        pnlCellsBack[i, j].Margin = marginZero;
+                        Panel pnlCellBack = new Panel();
+                        pnlCellBack.BackColor = Color.Maroon;
+                        pnlCellBack.Height = 60;
+                        pnlCellBack.Width = 60;
+                        pnlCellBack.Margin = marginZero;
 
                         // A 58 x 58 white panel at (1,1) inside the 60 x 60 back panel leaves a
                         // 1-pixel maroon outline.
                         pnlCells[i, j] = new Panel();
                         pnlCells[i, j].Controls.Add(lblCells[i, j]);
                         pnlCells[i, j].BackColor = Color.White;
-                        pnlCells[i, j].Width = pnlCellsBack[i, j].Width - 2;
-                        pnlCells[i, j].Height = pnlCellsBack[i, j].Height - 2;
+                        pnlCells[i, j].Width = pnlCellBack.Width - 2;
+                        pnlCells[i, j].Height = pnlCellBack.Height - 2;
                         pnlCells[i, j].Location = new Point(1, 1);
                         Puzzle.curveEdge(pnlCells[i, j]);
-                        pnlCellsBack[i, j].Controls.Add(pnlCells[i, j]);
-                        Puzzle.curveEdge(pnlCellsBack[i, j]);
+                        pnlCellBack.Controls.Add(pnlCells[i, j]);
+                        Puzzle.curveEdge(pnlCellBack);
 
-                        pairsGrid.Controls.Add(pnlCellsBack[i, j]);
+                        pairsGrid.Controls.Add(pnlCellBack);
                     }
                 }
 
-                int height = (pnlCellsBack[0, 0].Height * size) + 5;
+                int height = (60 * size) + 5;
                 pairsGrid.Width = height;
                 pairsGrid.Height = height;
 
@@ -111,6 +100,8 @@ namespace Learn_Kana_Easy___Basic
 
                 // The same look as the word-search buttons: the 200 x 40 button sits at (-3,-3)
                 // inside a 192 x 32 panel framed by a 194 x 34 maroon one.
+                Button btnReset = new Button();
+                btnReset.Name = "btnReset";
                 btnReset.Text = "Reset";
                 btnReset.Height = 40;
                 btnReset.Width = 200;
@@ -119,28 +110,28 @@ namespace Learn_Kana_Easy___Basic
                 btnReset.FlatStyle = FlatStyle.Flat;
                 btnReset.Cursor = Cursors.Hand;
 
-                panels[1] = new Panel();
-                panels[1].BackColor = Color.OldLace;
-                panels[1].Width = btnReset.Width - 8;
-                panels[1].Height = btnReset.Height - 8;
-                panels[1].Location = new Point(1, 1);
-                panels[1].Controls.Add(btnReset);
+                Panel pnlReset = new Panel();
+                pnlReset.BackColor = Color.OldLace;
+                pnlReset.Width = btnReset.Width - 8;
+                pnlReset.Height = btnReset.Height - 8;
+                pnlReset.Location = new Point(1, 1);
+                pnlReset.Controls.Add(btnReset);
 
-                panels[0] = new Panel();
-                panels[0].BackColor = Color.Maroon;
-                panels[0].Width = btnReset.Width - 6;
-                panels[0].Height = btnReset.Height - 6;
-                panels[0].Controls.Add(panels[1]);
-                Puzzle.curveEdge(panels[0]);
-                Puzzle.curveEdge(panels[1]);
+                Panel pnlResetBorder = new Panel();
+                pnlResetBorder.BackColor = Color.Maroon;
+                pnlResetBorder.Width = btnReset.Width - 6;
+                pnlResetBorder.Height = btnReset.Height - 6;
+                pnlResetBorder.Controls.Add(pnlReset);
+                Puzzle.curveEdge(pnlResetBorder);
+                Puzzle.curveEdge(pnlReset);
 
                 pairsPage.Controls.Add(pairsGrid);
                 pairsPage.Controls.Add(lblFound);
-                pairsPage.Controls.Add(panels[0]);
+                pairsPage.Controls.Add(pnlResetBorder);
 
                 pairsGrid.Location = new Point(10, 63);
                 lblFound.Location = new Point(30 + pairsGrid.Width, 63);
-                panels[0].Location = new Point(30 + pairsGrid.Width, 133);
+                pnlResetBorder.Location = new Point(30 + pairsGrid.Width, 133);
             }
             catch (System.Exception e)
             {

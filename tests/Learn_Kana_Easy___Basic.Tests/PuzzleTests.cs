@@ -114,7 +114,7 @@ namespace Learn_Kana_Easy___Basic.Tests
                 App.Click(second[p]);
             }
             Assert.Equal("All 8 pairs found!", pairs.lblFound.Text);
-            App.Click(pairs.btnReset);
+            App.Click(puzzle.pairsPanels[0], "btnReset");
             Assert.Equal("Found 0 of 8", pairs.lblFound.Text);
             Assert.Equal(Color.White, first[0].Parent.BackColor);
         }
