@@ -708,6 +708,7 @@ namespace Learn_Kana_Easy___Basic
                 btnStudyGreen.Enabled = false;
                 btnStudyAmber.Enabled = false;
                 btnStudyRed.Enabled = false;
+                btnStudySwitch.Enabled = false;
 
                 // drawStudyGraph scales each bar from its current height. These bars must be back
                 // at 300 pixels and Y 34 before each graph, or every new graph would shrink the
@@ -872,12 +873,12 @@ namespace Learn_Kana_Easy___Basic
                 //Correct bar
                 try
                 {
-                    // Only counts above one are scaled by count over total. A count of exactly one
-                    // becomes a 1-pixel bar, and zero scales to height 0.
+                    // Each bar is scaled by count over total. A bar that would fall below one pixel
+                    // is kept at 1 pixel, and zero scales to height 0.
                     change = pnlStudyCorrect.Height;
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
-                    if (values[0] > 1 || values[0] == 0)
+                    if (pnlStudyCorrect.Height * (values[0] / values[3]) >= 1 || values[0] == 0)
                         pnlStudyCorrect.Height = (int)(double.Parse((pnlStudyCorrect.Height).ToString()) * (values[0] / values[3]));
                     else
                         pnlStudyCorrect.Height = 1;
@@ -902,7 +903,7 @@ namespace Learn_Kana_Easy___Basic
                     change = pnlStudyRuffly.Height;
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
-                    if (values[1] > 1 || values[1] == 0)
+                    if (pnlStudyRuffly.Height * (values[1] / values[3]) >= 1 || values[1] == 0)
                         pnlStudyRuffly.Height = (int)(double.Parse((pnlStudyRuffly.Height).ToString()) * (values[1] / values[3]));
                     else
                         pnlStudyRuffly.Height = 1;
@@ -921,7 +922,7 @@ namespace Learn_Kana_Easy___Basic
                     change = pnlStudyWrong.Height;
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
-                    if (values[2] > 1 || values[2] == 0)
+                    if (pnlStudyWrong.Height * (values[2] / values[3]) >= 1 || values[2] == 0)
                         pnlStudyWrong.Height = (int)(double.Parse((pnlStudyWrong.Height).ToString()) * (values[2] / values[3]));
                     else
                         pnlStudyWrong.Height = 1;
@@ -940,7 +941,7 @@ namespace Learn_Kana_Easy___Basic
                     change = pnlStudySkipped.Height;
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
-                    if (values[4] > 1 || values[4] == 0)
+                    if (pnlStudySkipped.Height * (values[4] / values[3]) >= 1 || values[4] == 0)
                         pnlStudySkipped.Height = (int)(double.Parse((pnlStudySkipped.Height).ToString()) * (values[4] / values[3]));
                     else
                         pnlStudySkipped.Height = 1;

@@ -577,12 +577,11 @@ namespace Learn_Kana_Easy___Basic
 
                     // First click of a selection paints the start cell red at once. If the cell
                     // was already red from a found word, red records that, so the second click can
-                    // leave it red instead of turning it black.
+                    // leave it red instead of turning it black. It is set on every first click, so
+                    // one selection's flag never carries into the next.
                     clickCoords = getName(sender);
-                    if (lblLetters[clickCoords[0], clickCoords[1]].ForeColor == Color.Red)
-                        red = true;
-                    else
-                        lblLetters[clickCoords[0], clickCoords[1]].ForeColor = Color.Red;
+                    red = lblLetters[clickCoords[0], clickCoords[1]].ForeColor == Color.Red;
+                    lblLetters[clickCoords[0], clickCoords[1]].ForeColor = Color.Red;
                 }
             }
             catch (System.Exception earlyException)

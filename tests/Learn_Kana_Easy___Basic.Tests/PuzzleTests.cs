@@ -28,6 +28,11 @@ namespace Learn_Kana_Easy___Basic.Tests
             App.Click(animals.lblLetters[0, 0]);
             App.Click(animals.lblLetters[1, 1]);
             Assert.Equal(Color.Black, animals.lblLetters[0, 0].ForeColor);
+            // ushi, then uma from ushi's red u, then a cancelled click on ho: ho goes back to black.
+            foreach (int[] cell in new[] { new[] { 1, 0 }, new[] { 2, 0 }, new[] { 1, 0 }, new[] { 1, 1 }, new[] { 3, 3 }, new[] { 3, 3 } })
+                App.Click(animals.lblLetters[cell[0], cell[1]]);
+            Assert.Equal(Color.Red, animals.lblLetters[1, 1].ForeColor);
+            Assert.Equal(Color.Black, animals.lblLetters[3, 3].ForeColor);
 
             App.Click(animals.buttons[1]);
             Assert.Equal("5. とり (bird)", animals.lblWords[4].Text);

@@ -34,7 +34,10 @@ namespace Learn_Kana_Easy___Basic.Tests
             Assert.Equal("2 Correct", App.Find<Label>(main, "lblStudyCorrect").Text);
             Assert.Equal("5 All together", App.Find<Label>(main, "lblStudyTotal").Text);
             Assert.Equal(120, App.Find<Panel>(main, "pnlStudyCorrect").Height);
-            Assert.Equal(1, App.Find<Panel>(main, "pnlStudyWrong").Height);
+            Assert.Equal(60, App.Find<Panel>(main, "pnlStudyWrong").Height);
+            App.Click(main, "btnNavToCharacters");
+            App.Click(main, "btnNavToStudy");
+            Assert.False(App.Find<Button>(main, "btnStudySwitch").Enabled);
             main.Close();
         }
     }
