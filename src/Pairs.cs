@@ -55,7 +55,7 @@ namespace Learn_Kana_Easy___Basic
                 {
                     for (int j = 0; j < size; j++)
                     {
-                        // getName parses this "i;j" name back into {i, j}.
+                        // WordSearch.getName parses this "i;j" name back into {i, j}.
                         lblCells[i, j] = new Label();
                         lblCells[i, j].Name = i.ToString() + ";" + j.ToString();
                         lblCells[i, j].Text = values[i, j];
@@ -143,7 +143,7 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                int[] coords = getName(sender);
+                int[] coords = WordSearch.getName(sender);
                 // Found cells take no more part in the game.
                 if (pnlCells[coords[0], coords[1]].BackColor == Color.SpringGreen)
                     return;
@@ -204,12 +204,6 @@ namespace Learn_Kana_Easy___Basic
                 lblFound.Text = "All " + numOfDefinitions + " pairs found!";
             else
                 lblFound.Text = "Found " + foundAmmount + " of " + numOfDefinitions;
-        }
-        public int[] getName(object sender)
-        {
-            Label obj = (Label)sender;
-            string[] splitCoords = obj.Name.Split(';');
-            return new int[2] { int.Parse(splitCoords[0]), int.Parse(splitCoords[1]) };
         }
         /// <summary>
         /// True when the two cells are the two cells of one pair, in either order.

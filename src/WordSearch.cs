@@ -682,7 +682,7 @@ namespace Learn_Kana_Easy___Basic
                 MessageBox.Show("Error: reset");
             }
         }
-        public int[] getName(object sender)
+        public static int[] getName(object sender)
         {
             try
             {
