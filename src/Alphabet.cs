@@ -42,14 +42,14 @@ namespace Learn_Kana_Easy___Basic
                     // null and the loop goes on to the next letter.
                     try
                     {
-                        if (symbols[(i * 2)] != null && symbols[(i * 2) + 1] != null)
+                        if (symbols[(i * 6)] != null && symbols[(i * 6) + 1] != null)
                         {
                             // Each symbol takes six consecutive strings from symbols, starting at
                             // i × 6. For example, symbol 3 reads entries 18 to 23.
                             Symbols[i] = new Symbol(name, symbols[(i * 6)], symbols[(i * 6) + 1], symbols[(i * 6) + 2], symbols[(i * 6) + 3], symbols[(i * 6) + 4], symbols[(i * 6) + 5], i, cardSizeWidth, cardSizeHeight, inactive, studying, learned, ref cardStats, small);
                         }
                         else
-                            MessageBox.Show(symbols[i * 2].ToString() + " and " + symbols[(i * 2) + 1] + " = null");
+                            MessageBox.Show(symbols[i * 6] + " and " + symbols[(i * 6) + 1] + " = null");
                     }
                     catch (System.Exception ex)
                     {
@@ -97,12 +97,12 @@ namespace Learn_Kana_Easy___Basic
                 {
                     try
                     {
-                        if (symbols[(i * 2)] != null && symbols[(i * 2) + 1] != null)
+                        if (symbols[(i * 6)] != null && symbols[(i * 6) + 1] != null)
                         {
                             Symbols[i] = new Symbol(name, symbols[(i * 6)], symbols[(i * 6) + 1], symbols[(i * 6) + 2], symbols[(i * 6) + 3], symbols[(i * 6) + 4], symbols[(i * 6) + 5], i, symbolsTesting, ref symbolCount, status);
                         }
                         else
-                            MessageBox.Show(symbols[i * 2].ToString() + " and " + symbols[(i * 2) + 1] + " = null");
+                            MessageBox.Show(symbols[i * 6] + " and " + symbols[(i * 6) + 1] + " = null");
                     }
                     catch (System.Exception ex)
                     {

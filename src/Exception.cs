@@ -493,6 +493,7 @@ namespace Learn_Kana_Easy___Basic
 
             ////Set it
             pnl.Region = new Region(curve);
+            curve.Dispose();
         }
 
         //on close btn click

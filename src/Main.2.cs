@@ -200,6 +200,7 @@ namespace Learn_Kana_Easy___Basic
                 // be at least 30 pixels wide for the two arcs to fit.
                 path.CloseAllFigures();
                 grh.Region = new Region(path);
+                path.Dispose();
                 
             }
             catch(System.Exception e)
@@ -266,6 +267,7 @@ namespace Learn_Kana_Easy___Basic
 
                 path.CloseAllFigures();
                 pnl.Region = new Region(path);
+                path.Dispose();
             }
             catch(System.Exception e)
             {
@@ -532,20 +534,18 @@ namespace Learn_Kana_Easy___Basic
         {
             // The store is per user and per assembly, so files written by another user or another
             // assembly are not visible here.
-            IsolatedStorageFile file = IsolatedStorageFile.GetUserStoreForAssembly();
+            using (IsolatedStorageFile file = IsolatedStorageFile.GetUserStoreForAssembly())
+            using (System.IO.Stream stream = new System.IO.IsolatedStorage.IsolatedStorageFileStream(fileName, FileMode.Open, file))
+            using (System.IO.BinaryReader reader = new System.IO.BinaryReader(stream))
+            {
+                // ReadString expects the length-prefixed string that BinaryWriter.Write(string)
+                // produces, so these files must be written by writeBinary. FileMode.Open throws when
+                // the file is absent, and nothing here catches it, so the caller's handler sees the
+                // exception.
+                String text = reader.ReadString();
 
-            System.IO.Stream stream = new System.IO.IsolatedStorage.IsolatedStorageFileStream(fileName, FileMode.Open, file);
-            System.IO.BinaryReader reader = new System.IO.BinaryReader(stream);
-            // ReadString expects the length-prefixed string that BinaryWriter.Write(string)
-            // produces, so these files must be written by writeBinary. FileMode.Open throws when
-            // the file is absent, and nothing here catches it, so the caller's handler sees the
-            // exception.
-            String text = reader.ReadString();
-
-            reader.Close();
-            stream.Close();
-
-            return text;
+                return text;
+            }
         }
 
         //Writes text to an isolated storage file.
@@ -555,25 +555,22 @@ namespace Learn_Kana_Easy___Basic
         //text: text to write.
         public void writeBinary(String fileName, String text)
         {
-            IsolatedStorageFile file = IsolatedStorageFile.GetUserStoreForAssembly();
-
+            using (IsolatedStorageFile file = IsolatedStorageFile.GetUserStoreForAssembly())
             // FileMode.Create empties an existing file before writing, so every call replaces the
             // whole content.
-            System.IO.Stream stream = new System.IO.IsolatedStorage.IsolatedStorageFileStream(fileName, FileMode.Create, file);
-            System.IO.BinaryWriter writer = new System.IO.BinaryWriter(stream);
-            writer.Write(text);
-
-            writer.Close();
-            stream.Close();
+            using (System.IO.Stream stream = new System.IO.IsolatedStorage.IsolatedStorageFileStream(fileName, FileMode.Create, file))
+            using (System.IO.BinaryWriter writer = new System.IO.BinaryWriter(stream))
+                writer.Write(text);
         }
 
         //A method that gets just the date.
         //shorthand.
         public DateTime getDate()
         {
-            int day = DateTime.Now.Day;
-            int month = DateTime.Now.Month;
-            int year = DateTime.Now.Year;
+            DateTime now = DateTime.Now;
+            int day = now.Day;
+            int month = now.Month;
+            int year = now.Year;
 
             // The result is today's date with the time at midnight.
             return new DateTime(year, month, day);

@@ -37,7 +37,7 @@ namespace Learn_Kana_Easy___Basic
                     }
                 }
             }
-            catch (System.Exception ex) { Exception exceptionWindow = new Exception("red", ex, "Program", "Main"); exceptionWindow.Visible = true; }        
+            catch (System.Exception ex) { Exception exceptionWindow = new Exception("red", ex, "Program", "Main"); Application.Run(exceptionWindow); }        
         }
     }
 }

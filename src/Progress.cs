@@ -153,6 +153,9 @@ namespace Learn_Kana_Easy___Basic
                     left = inactive;
                     right = inactive;
                 }
+                // Only the studying bar is visible; left and right are both studying already.
+                if (stats[0] == 0 && stats[2] == 0)
+                    same = true;
 
                 // If only one panel is shown, curve all the panels on both sides.
                 if (same)
@@ -209,6 +212,7 @@ namespace Learn_Kana_Easy___Basic
 
             // The region clips both the drawing and the mouse hits to the rounded shape.
             pnl.Region = new Region(path);
+            path.Dispose();
         }
         // Rounds the right hand side corners of a panel.
         public void curvePanelR(Panel pnl)
@@ -232,6 +236,7 @@ namespace Learn_Kana_Easy___Basic
             path.CloseAllFigures();
 
             pnl.Region = new Region(path);
+            path.Dispose();
         }
 
         // Rounds all four corners of a panel.
@@ -266,6 +271,7 @@ namespace Learn_Kana_Easy___Basic
                 path.CloseAllFigures();
 
                 pnl.Region = new Region(path);
+                path.Dispose();
             }
             catch (System.Exception e)
             {
@@ -327,11 +333,12 @@ namespace Learn_Kana_Easy___Basic
         // The date here is filtered to remove hours, minutes, seconds etc...
         public System.DateTime getDate()
         {
-            // Year, month and day are read separately, and the time of day is dropped. The result
-            // is midnight today, for comparison with dateObject.Date.
-            int day = System.DateTime.Now.Day;
-            int month = System.DateTime.Now.Month;
-            int year = System.DateTime.Now.Year;
+            // Year, month and day come from one reading of the clock, and the time of day is
+            // dropped. The result is midnight today, for comparison with dateObject.Date.
+            System.DateTime now = System.DateTime.Now;
+            int day = now.Day;
+            int month = now.Month;
+            int year = now.Year;
 
             return new System.DateTime(year, month, day);
         }

@@ -44,7 +44,7 @@ namespace Learn_Kana_Easy___Basic
                         studying = int.Parse(lines[lines.Length - 3]);
                         learned = int.Parse(lines[lines.Length - 2]);
                     }
-                    catch (System.Exception ex) { MessageBox.Show("First use: " + ex.ToString()); lastDate = getDate().Day + "/" + getDate().Month + "/" + getDate().Year; inActive = 234; studying = 0; learned = 0; }
+                    catch (System.Exception ex) { MessageBox.Show("First use: " + ex.ToString()); DateTime now = getDate(); lastDate = now.Day + "/" + now.Month + "/" + now.Year; inActive = 234; studying = 0; learned = 0; }
 
                     string[] exp = lastDate.Split('/');
                     DateTime dateComp = new DateTime(int.Parse(exp[2]), int.Parse(exp[1]), int.Parse(exp[0]));
@@ -66,7 +66,7 @@ namespace Learn_Kana_Easy___Basic
                     DateTime dateNow = getDate();
                     int[] tempDS = { dateNow.Year, dateNow.Month, dateNow.Day };
                     int[] dateStats = tempDS;
-                    writer.Write(tempToString(dateStats) + ";" + cardStats[2] + ";" + cardStats[1] + ";" + cardStats[0] + ";");
+                    writer.Write(tempToString(dateStats) + ";" + cardStats[0] + ";" + cardStats[1] + ";" + cardStats[2] + ";");
                     writer.Close();
                     stream4.Close();
                 }
@@ -150,6 +150,7 @@ namespace Learn_Kana_Easy___Basic
                         pro[i] = new Progress(date, holdStatus, flpProgress);
                     }
                 }
+                isoFile.Dispose();
             }
             catch (System.Exception ex) { this.exceptionWindow = new Exception("green", ex, "ProgressPage", "progressFile"); this.exceptionWindow.Visible = true; }
         }
@@ -167,9 +168,10 @@ namespace Learn_Kana_Easy___Basic
         /// </summary>
         public DateTime getDate()
         {
-            int day = DateTime.Now.Day;
-            int month = DateTime.Now.Month;
-            int year = DateTime.Now.Year;
+            DateTime now = DateTime.Now;
+            int day = now.Day;
+            int month = now.Month;
+            int year = now.Year;
             return new DateTime(year, month, day);
         }
     }

@@ -491,6 +491,7 @@ namespace Learn_Kana_Easy___Basic
             // All figures go into one path, and the Region is formed from that path's fill.
             path.CloseAllFigures();
             pnl.Region = new System.Drawing.Region(path);
+            path.Dispose();
         }
 
         /// <summary>
@@ -519,6 +520,7 @@ namespace Learn_Kana_Easy___Basic
             path.AddRectangle(new Rectangle(diameter, 0, pnl.Width - diameter * 2, pnl.Height));
             path.CloseAllFigures();
             pnl.Region = new System.Drawing.Region(path);
+            path.Dispose();
         }
 
         /// <summary>
@@ -527,13 +529,13 @@ namespace Learn_Kana_Easy___Basic
         /// </summary>
         public string readBinary(string fileName)
         {
-            IsolatedStorageFile f = IsolatedStorageFile.GetUserStoreForAssembly();
-            Stream s = new IsolatedStorageFileStream(fileName, FileMode.Open, f);
-            BinaryReader br = new BinaryReader(s);
-            string cols = br.ReadString();
-            br.Close();
-            s.Close();
-            return cols;
+            using (IsolatedStorageFile f = IsolatedStorageFile.GetUserStoreForAssembly())
+            using (Stream s = new IsolatedStorageFileStream(fileName, FileMode.Open, f))
+            using (BinaryReader br = new BinaryReader(s))
+            {
+                string cols = br.ReadString();
+                return cols;
+            }
         }
 
     }

@@ -114,7 +114,8 @@ namespace Learn_Kana_Easy___Basic
                     //store the seperated details in one string in one line
                     string toWrite = "";
                     //holds the seperations to write to the file back with
-                    toWrite += getDate().Day + "/" + getDate().Month + "/" + getDate().Year + ";";
+                    DateTime today = getDate();
+                    toWrite += today.Day + "/" + today.Month + "/" + today.Year + ";";
                     // Every field, including the last, ends with ';', so splitting the line on ';'
                     // gives a trailing empty entry. The date is day/month/year, as Main_Load and
                     // ProgressPage read it.
@@ -135,15 +136,14 @@ namespace Learn_Kana_Easy___Basic
         public string readBinary(string fileName)
         {
             // FileMode.Open throws if the file is not in the user store.
-            IsolatedStorageFile info = IsolatedStorageFile.GetUserStoreForAssembly();
- 
-            Stream f = new IsolatedStorageFileStream(fileName, FileMode.Open, info);
-            BinaryReader msgstore = new BinaryReader(f);
-            // Reads only the first length-prefixed string, the format writeBinary produces.
-            string binaryFile = msgstore.ReadString();
-            msgstore.Close();
-            f.Close();
-            return binaryFile;
+            using (IsolatedStorageFile info = IsolatedStorageFile.GetUserStoreForAssembly())
+            using (Stream f = new IsolatedStorageFileStream(fileName, FileMode.Open, info))
+            using (BinaryReader msgstore = new BinaryReader(f))
+            {
+                // Reads only the first length-prefixed string, the format writeBinary produces.
+                string binaryFile = msgstore.ReadString();
+                return binaryFile;
+            }
         }
 
 
@@ -156,12 +156,12 @@ namespace Learn_Kana_Easy___Basic
         {
             // The path is relative, so it resolves against the current working directory, not the
             // executable's folder.
-            FileStream f = new FileStream(fileName, FileMode.Open);
-            BinaryReader msgstore = new BinaryReader(f);
-            string binaryFile = msgstore.ReadString();
-            msgstore.Close();
-            f.Close();
-            return binaryFile;
+            using (FileStream f = new FileStream(fileName, FileMode.Open))
+            using (BinaryReader msgstore = new BinaryReader(f))
+            {
+                string binaryFile = msgstore.ReadString();
+                return binaryFile;
+            }
         }
 
         /// <summary>
@@ -171,14 +171,12 @@ namespace Learn_Kana_Easy___Basic
         /// <returns>Nothing</returns>
         public void writeBinary(string fileName, string text)
         {
-            IsolatedStorageFile info = IsolatedStorageFile.GetUserStoreForAssembly();
+            using (IsolatedStorageFile info = IsolatedStorageFile.GetUserStoreForAssembly())
             // FileMode.Create overwrites any earlier copy. The single length-prefixed string
             // written here is what readBinary reads back.
-            Stream f = new IsolatedStorageFileStream(fileName, FileMode.Create, info);
-            BinaryWriter msgstore = new BinaryWriter(f);
-            msgstore.Write(text);
-            msgstore.Close();
-            f.Close();
+            using (Stream f = new IsolatedStorageFileStream(fileName, FileMode.Create, info))
+            using (BinaryWriter msgstore = new BinaryWriter(f))
+                msgstore.Write(text);
         }
 
         /// <summary>
@@ -188,9 +186,10 @@ namespace Learn_Kana_Easy___Basic
         public DateTime getDate()
         {
             // The time of day is dropped, so the result is today at midnight.
-            int day = DateTime.Now.Day;
-            int month = DateTime.Now.Month;
-            int year = DateTime.Now.Year;
+            DateTime now = DateTime.Now;
+            int day = now.Day;
+            int month = now.Month;
+            int year = now.Year;
 
             //return the set date
             return new DateTime(year, month, day);

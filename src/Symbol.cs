@@ -473,33 +473,32 @@ namespace Learn_Kana_Easy___Basic
             roundEdge.CloseAllFigures();
 
             pnl.Region = new Region(roundEdge);
+            roundEdge.Dispose();
         }
 
         #region Binary Work
         public string readBinary(string fileName)
         {
-            IsolatedStorageFile isoFile = IsolatedStorageFile.GetUserStoreForAssembly();
+            using (IsolatedStorageFile isoFile = IsolatedStorageFile.GetUserStoreForAssembly())
             // FileMode.Open throws if the file does not exist yet.
-            Stream stream = new IsolatedStorageFileStream(fileName, FileMode.Open, isoFile);
-            BinaryReader reader = new BinaryReader(stream);
-            // ReadString expects the length-prefixed string that BinaryWriter.Write produces, so
-            // this file must always be written through writeBinary.
-            string text = reader.ReadString();
-            reader.Close();
-            stream.Close();
-            return text;
+            using (Stream stream = new IsolatedStorageFileStream(fileName, FileMode.Open, isoFile))
+            using (BinaryReader reader = new BinaryReader(stream))
+            {
+                // ReadString expects the length-prefixed string that BinaryWriter.Write produces, so
+                // this file must always be written through writeBinary.
+                string text = reader.ReadString();
+                return text;
+            }
         }
 
         public void writeBinary(string fileName, string text)
         {
-            IsolatedStorageFile isoFile = IsolatedStorageFile.GetUserStoreForAssembly();
+            using (IsolatedStorageFile isoFile = IsolatedStorageFile.GetUserStoreForAssembly())
             // FileMode.Create replaces the whole file, so the full text must be passed in every
             // time.
-            Stream stream = new IsolatedStorageFileStream(fileName, FileMode.Create, isoFile);
-            BinaryWriter writer = new BinaryWriter(stream);
-            writer.Write(text);
-            writer.Close();
-            stream.Close();
+            using (Stream stream = new IsolatedStorageFileStream(fileName, FileMode.Create, isoFile))
+            using (BinaryWriter writer = new BinaryWriter(stream))
+                writer.Write(text);
         }
         #endregion
     }

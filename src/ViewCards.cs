@@ -172,6 +172,7 @@ namespace Learn_Kana_Easy___Basic
                 // Removing the cards from the panel does not dispose of them, so the same tab card
                 // objects can be added again later.
                 flpPageCharacters.Controls.Clear();
+                drawAll(layout, noOfAlphabets, alphabets, flpPageCharacters);
             }
             catch
             {

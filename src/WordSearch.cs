@@ -777,6 +777,7 @@ namespace Learn_Kana_Easy___Basic
 
                 gPath.CloseAllFigures();
                 pnl.Region = new Region(gPath);
+                gPath.Dispose();
             }
             catch (System.Exception e)
             {
@@ -819,6 +820,7 @@ namespace Learn_Kana_Easy___Basic
 
                 gPath.CloseAllFigures();
                 pnl.Region = new Region(gPath);
+                gPath.Dispose();
             }
             catch (System.Exception e)
             {

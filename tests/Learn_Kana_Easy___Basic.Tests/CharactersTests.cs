@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,13 @@ namespace Learn_Kana_Easy___Basic.Tests
                 Control[] shown = cards.Controls.Cast<Control>().ToArray();
                 Assert.Equal(expected[i], SymbolOn(shown[0]) + SymbolOn(shown[1]) + SymbolOn(shown[2]) + "…" + SymbolOn(shown.Last()));
             }
+
+            // The card page's own combo handler clears the panel and draws the chosen layout again.
+            string layout = null;
+            App.Get<ViewCards>(main, "cardPage").comboboxEvent(sort, ref layout, main.noOfAlphabets, App.Get<Alphabet[]>(main, "alphabets"), cards, null, null, main.installedAlphabets, new Mutex());
+            Assert.Equal("katakana - Family Order", layout);
+            Assert.Equal(46, cards.Controls.Count);
+            Assert.Equal("カ", SymbolOn(cards.Controls[1]));
             main.Close();
         }
 
