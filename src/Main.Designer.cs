@@ -74,7 +74,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlTestTitle = new System.Windows.Forms.Panel();
             this.lblTestTitle = new System.Windows.Forms.Label();
             this.pnlTestContentBorder = new System.Windows.Forms.Panel();
-            this.rbnStudyMedium = new System.Windows.Forms.Panel();
+            this.pnlTestContent = new System.Windows.Forms.Panel();
             this.pnlTestStartBorder = new System.Windows.Forms.Panel();
             this.pnlTestStart = new System.Windows.Forms.Panel();
             this.btnStudyStartTest = new System.Windows.Forms.Button();
@@ -122,7 +122,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudyTitleBorder = new System.Windows.Forms.Panel();
             this.pnlStudyTitle = new System.Windows.Forms.Panel();
             this.lblStudyTitle = new System.Windows.Forms.Label();
-            this.lblStudyMain = new System.Windows.Forms.Panel();
+            this.pnlStudyContentBorder = new System.Windows.Forms.Panel();
             this.pnlStudyContent = new System.Windows.Forms.Panel();
             this.pnlStudyStudyControl = new System.Windows.Forms.Panel();
             this.pnlStudyRedBorder = new System.Windows.Forms.Panel();
@@ -151,7 +151,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudySwitch = new System.Windows.Forms.Panel();
             this.btnStudySwitch = new System.Windows.Forms.Button();
             this.pnlStudyResults = new System.Windows.Forms.Panel();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.pnlStudyGraph = new System.Windows.Forms.Panel();
             this.pnlStudyCorrect = new System.Windows.Forms.Panel();
             this.lblStudyTopValue = new System.Windows.Forms.Label();
             this.pnlStudySkipped = new System.Windows.Forms.Panel();
@@ -227,7 +227,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlTestTitleBorder.SuspendLayout();
             this.pnlTestTitle.SuspendLayout();
             this.pnlTestContentBorder.SuspendLayout();
-            this.rbnStudyMedium.SuspendLayout();
+            this.pnlTestContent.SuspendLayout();
             this.pnlTestStartBorder.SuspendLayout();
             this.pnlTestStart.SuspendLayout();
             this.gpbTestLength.SuspendLayout();
@@ -257,7 +257,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudy.SuspendLayout();
             this.pnlStudyTitleBorder.SuspendLayout();
             this.pnlStudyTitle.SuspendLayout();
-            this.lblStudyMain.SuspendLayout();
+            this.pnlStudyContentBorder.SuspendLayout();
             this.pnlStudyContent.SuspendLayout();
             this.pnlStudyStudyControl.SuspendLayout();
             this.pnlStudyRedBorder.SuspendLayout();
@@ -277,7 +277,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudySwitchBorder.SuspendLayout();
             this.pnlStudySwitch.SuspendLayout();
             this.pnlStudyResults.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnlStudyGraph.SuspendLayout();
             this.pnlCharacters.SuspendLayout();
             this.pnlCharacterTitleBorder.SuspendLayout();
             this.pnlCharacterTitle.SuspendLayout();
@@ -889,29 +889,29 @@ namespace Learn_Kana_Easy___Basic
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlTestContentBorder.BackColor = System.Drawing.Color.Maroon;
-            this.pnlTestContentBorder.Controls.Add(this.rbnStudyMedium);
+            this.pnlTestContentBorder.Controls.Add(this.pnlTestContent);
             this.pnlTestContentBorder.Location = new System.Drawing.Point(0, 65);
             this.pnlTestContentBorder.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.pnlTestContentBorder.Name = "pnlTestContentBorder";
             this.pnlTestContentBorder.Size = new System.Drawing.Size(823, 495);
             this.pnlTestContentBorder.TabIndex = 5;
             // 
-            // rbnStudyMedium
+            // pnlTestContent
             // 
-            this.rbnStudyMedium.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.pnlTestContent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.rbnStudyMedium.AutoScroll = true;
-            this.rbnStudyMedium.BackColor = System.Drawing.Color.OldLace;
-            this.rbnStudyMedium.Controls.Add(this.pnlTestStartBorder);
-            this.rbnStudyMedium.Controls.Add(this.gpbTestLength);
-            this.rbnStudyMedium.Controls.Add(this.gpbTestStyle);
-            this.rbnStudyMedium.Controls.Add(this.gpbTestStatus);
-            this.rbnStudyMedium.Location = new System.Drawing.Point(1, 1);
-            this.rbnStudyMedium.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.rbnStudyMedium.Name = "rbnStudyMedium";
-            this.rbnStudyMedium.Size = new System.Drawing.Size(821, 493);
-            this.rbnStudyMedium.TabIndex = 1;
+            this.pnlTestContent.AutoScroll = true;
+            this.pnlTestContent.BackColor = System.Drawing.Color.OldLace;
+            this.pnlTestContent.Controls.Add(this.pnlTestStartBorder);
+            this.pnlTestContent.Controls.Add(this.gpbTestLength);
+            this.pnlTestContent.Controls.Add(this.gpbTestStyle);
+            this.pnlTestContent.Controls.Add(this.gpbTestStatus);
+            this.pnlTestContent.Location = new System.Drawing.Point(1, 1);
+            this.pnlTestContent.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pnlTestContent.Name = "pnlTestContent";
+            this.pnlTestContent.Size = new System.Drawing.Size(821, 493);
+            this.pnlTestContent.TabIndex = 1;
             // 
             // pnlTestStartBorder
             // 
@@ -1518,7 +1518,7 @@ namespace Learn_Kana_Easy___Basic
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlStudy.BackColor = System.Drawing.Color.Transparent;
             this.pnlStudy.Controls.Add(this.pnlStudyTitleBorder);
-            this.pnlStudy.Controls.Add(this.lblStudyMain);
+            this.pnlStudy.Controls.Add(this.pnlStudyContentBorder);
             this.pnlStudy.Location = new System.Drawing.Point(0, 0);
             this.pnlStudy.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.pnlStudy.Name = "pnlStudy";
@@ -1562,18 +1562,18 @@ namespace Learn_Kana_Easy___Basic
             this.lblStudyTitle.Text = "Study";
             this.lblStudyTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // lblStudyMain
+            // pnlStudyContentBorder
             // 
-            this.lblStudyMain.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.pnlStudyContentBorder.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.lblStudyMain.BackColor = System.Drawing.Color.Maroon;
-            this.lblStudyMain.Controls.Add(this.pnlStudyContent);
-            this.lblStudyMain.Location = new System.Drawing.Point(0, 65);
-            this.lblStudyMain.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.lblStudyMain.Name = "lblStudyMain";
-            this.lblStudyMain.Size = new System.Drawing.Size(823, 495);
-            this.lblStudyMain.TabIndex = 5;
+            this.pnlStudyContentBorder.BackColor = System.Drawing.Color.Maroon;
+            this.pnlStudyContentBorder.Controls.Add(this.pnlStudyContent);
+            this.pnlStudyContentBorder.Location = new System.Drawing.Point(0, 65);
+            this.pnlStudyContentBorder.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pnlStudyContentBorder.Name = "pnlStudyContentBorder";
+            this.pnlStudyContentBorder.Size = new System.Drawing.Size(823, 495);
+            this.pnlStudyContentBorder.TabIndex = 5;
             // 
             // pnlStudyContent
             // 
@@ -1949,7 +1949,7 @@ namespace Learn_Kana_Easy___Basic
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlStudyResults.AutoScroll = true;
-            this.pnlStudyResults.Controls.Add(this.panel1);
+            this.pnlStudyResults.Controls.Add(this.pnlStudyGraph);
             this.pnlStudyResults.Controls.Add(this.lblStudyTotal);
             this.pnlStudyResults.Controls.Add(this.lblStudySkipped);
             this.pnlStudyResults.Controls.Add(this.lblStudyWrong);
@@ -1963,23 +1963,23 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudyResults.TabIndex = 1;
             this.pnlStudyResults.Visible = false;
             // 
-            // panel1
+            // pnlStudyGraph
             // 
-            this.panel1.Controls.Add(this.pnlStudyCorrect);
-            this.panel1.Controls.Add(this.lblStudyTopValue);
-            this.panel1.Controls.Add(this.pnlStudySkipped);
-            this.panel1.Controls.Add(this.lblStudyZero);
-            this.panel1.Controls.Add(this.pnlStudyRuffly);
-            this.panel1.Controls.Add(this.lblStudySkippedFooter);
-            this.panel1.Controls.Add(this.pnlStudyWrong);
-            this.panel1.Controls.Add(this.lblStudyWrongFooter);
-            this.panel1.Controls.Add(this.lblStudyCorrrectFooter);
-            this.panel1.Controls.Add(this.lblStudyRufflyFooter);
-            this.panel1.Location = new System.Drawing.Point(186, 3);
-            this.panel1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(422, 376);
-            this.panel1.TabIndex = 14;
+            this.pnlStudyGraph.Controls.Add(this.pnlStudyCorrect);
+            this.pnlStudyGraph.Controls.Add(this.lblStudyTopValue);
+            this.pnlStudyGraph.Controls.Add(this.pnlStudySkipped);
+            this.pnlStudyGraph.Controls.Add(this.lblStudyZero);
+            this.pnlStudyGraph.Controls.Add(this.pnlStudyRuffly);
+            this.pnlStudyGraph.Controls.Add(this.lblStudySkippedFooter);
+            this.pnlStudyGraph.Controls.Add(this.pnlStudyWrong);
+            this.pnlStudyGraph.Controls.Add(this.lblStudyWrongFooter);
+            this.pnlStudyGraph.Controls.Add(this.lblStudyCorrrectFooter);
+            this.pnlStudyGraph.Controls.Add(this.lblStudyRufflyFooter);
+            this.pnlStudyGraph.Location = new System.Drawing.Point(186, 3);
+            this.pnlStudyGraph.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pnlStudyGraph.Name = "pnlStudyGraph";
+            this.pnlStudyGraph.Size = new System.Drawing.Size(422, 376);
+            this.pnlStudyGraph.TabIndex = 14;
             // 
             // pnlStudyCorrect
             // 
@@ -2562,7 +2562,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlTestTitleBorder.ResumeLayout(false);
             this.pnlTestTitle.ResumeLayout(false);
             this.pnlTestContentBorder.ResumeLayout(false);
-            this.rbnStudyMedium.ResumeLayout(false);
+            this.pnlTestContent.ResumeLayout(false);
             this.pnlTestStartBorder.ResumeLayout(false);
             this.pnlTestStart.ResumeLayout(false);
             this.gpbTestLength.ResumeLayout(false);
@@ -2595,7 +2595,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudy.ResumeLayout(false);
             this.pnlStudyTitleBorder.ResumeLayout(false);
             this.pnlStudyTitle.ResumeLayout(false);
-            this.lblStudyMain.ResumeLayout(false);
+            this.pnlStudyContentBorder.ResumeLayout(false);
             this.pnlStudyContent.ResumeLayout(false);
             this.pnlStudyStudyControl.ResumeLayout(false);
             this.pnlStudyRedBorder.ResumeLayout(false);
@@ -2615,7 +2615,7 @@ namespace Learn_Kana_Easy___Basic
             this.pnlStudySwitchBorder.ResumeLayout(false);
             this.pnlStudySwitch.ResumeLayout(false);
             this.pnlStudyResults.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
+            this.pnlStudyGraph.ResumeLayout(false);
             this.pnlCharacters.ResumeLayout(false);
             this.pnlCharacterTitleBorder.ResumeLayout(false);
             this.pnlCharacterTitle.ResumeLayout(false);

@@ -77,7 +77,7 @@ namespace Learn_Kana_Easy___Basic
 
                         curvePanel(pnlStudySwitch);
                         curvePanel(pnlStudyCurrent);
-                        curvePanel(lblStudyMain);
+                        curvePanel(pnlStudyContentBorder);
                         curvePanel(pnlStudyStart);
                         curvePanel(pnlStudyStop);
                         curvePanel(pnlStudySkip);
@@ -132,7 +132,7 @@ namespace Learn_Kana_Easy___Basic
                     case 3:
                         curvePanel(pnlTestTitle);
 
-                        curvePanel(rbnStudyMedium);
+                        curvePanel(pnlTestContent);
 
                         curvePanel(pnlTestStart);
 

@@ -169,7 +169,7 @@ namespace Learn_Kana_Easy___Basic
         private System.Windows.Forms.Panel pnlTestTitle;
         private System.Windows.Forms.Label lblTestTitle;
         private System.Windows.Forms.Panel pnlTestContentBorder;
-        private System.Windows.Forms.Panel rbnStudyMedium;
+        private System.Windows.Forms.Panel pnlTestContent;
         private System.Windows.Forms.Panel pnlTestStartBorder;
         private System.Windows.Forms.Panel pnlTestStart;
         private System.Windows.Forms.Button btnStudyStartTest;
@@ -244,10 +244,10 @@ namespace Learn_Kana_Easy___Basic
         private System.Windows.Forms.Panel pnlStudyTitleBorder;
         private System.Windows.Forms.Panel pnlStudyTitle;
         private System.Windows.Forms.Label lblStudyTitle;
-        private System.Windows.Forms.Panel lblStudyMain;
+        private System.Windows.Forms.Panel pnlStudyContentBorder;
         private System.Windows.Forms.Panel pnlStudyContent;
         private System.Windows.Forms.Panel pnlStudyResults;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel pnlStudyGraph;
         private System.Windows.Forms.Panel pnlStudyCorrect;
         private System.Windows.Forms.Label lblStudyTopValue;
         private System.Windows.Forms.Panel pnlStudySkipped;
@@ -861,7 +861,7 @@ namespace Learn_Kana_Easy___Basic
                 curvePanel(pnlStudyContent);
                 curvePanel(pnlStudySwitch);
                 curvePanel(pnlStudyCurrent);
-                curvePanel(lblStudyMain);
+                curvePanel(pnlStudyContentBorder);
                 curvePanel(pnlStudyStart);
                 curvePanel(pnlStudyStop);
                 curvePanel(pnlStudySkip);
@@ -908,7 +908,7 @@ namespace Learn_Kana_Easy___Basic
                 curvePanel(pnlPairKatakanaPicBorder);
 
                 curvePanel(pnlTestTitle);
-                curvePanel(rbnStudyMedium);
+                curvePanel(pnlTestContent);
                 curvePanel(pnlTestStart);
 
                 curvePanel(pnlTestTitleBorder);
