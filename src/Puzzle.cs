@@ -71,19 +71,19 @@ namespace Learn_Kana_Easy___Basic
                     puzzlePage.Controls.Add(wordsSearchPanels[i]);
                 }
 
-                // data indexes go as such in terms of WordSearch information: name, definition, alphabet, size, values
+                // data indexes go as such in terms of WordSearch information: name, alphabet, difficulty, size, values
 
                 int j = 1;
                 for (int i = 0; i < numOfWordSearches; i++)
                 {
                     string name = puzzleIngredients[j];
                     j++;
-                    // Definition and alphabet are lowercased so the "hiragana"/"katakana" matching
+                    // Alphabet and difficulty are lowercased so the "hiragana"/"katakana" matching
                     // below ignores case in the file. The name keeps its case because it becomes
                     // the button text.
-                    string definition = puzzleIngredients[j].ToLower();
-                    j++;
                     string alphabet = puzzleIngredients[j].ToLower();
+                    j++;
+                    string difficulty = puzzleIngredients[j].ToLower();
                     j++;
                     int size = int.Parse(puzzleIngredients[j]);
                     j++;
@@ -129,7 +129,7 @@ namespace Learn_Kana_Easy___Basic
 
                     wordSearchRow = 0;
                     wordSearchColumn = 0;
-                    wordSearches[i] = new WordSearch(wordsSearchPanels[i], name, definition, alphabet, size, values, definitions);
+                    wordSearches[i] = new WordSearch(wordsSearchPanels[i], name, alphabet, difficulty, size, values, definitions);
                 }
 
                     // begin PuzzleButtons creation
@@ -248,16 +248,16 @@ namespace Learn_Kana_Easy___Basic
                     puzzlePage.Controls.Add(pairsPanels[i]);
                 }
 
-                // data indexes go as such in terms of Pairs information: name, definition, alphabet, size, values
+                // data indexes go as such in terms of Pairs information: name, alphabet, difficulty, size, values
 
                 j = 1;
                 for (int i = 0; i < numOfPairs; i++)
                 {
                     string name = pairsIngredients[j];
                     j++;
-                    string definition = pairsIngredients[j].ToLower();
-                    j++;
                     string alphabet = pairsIngredients[j].ToLower();
+                    j++;
+                    string difficulty = pairsIngredients[j].ToLower();
                     j++;
                     int size = int.Parse(pairsIngredients[j]);
                     j++;
@@ -299,7 +299,7 @@ namespace Learn_Kana_Easy___Basic
 
                     wordSearchRow = 0;
                     wordSearchColumn = 0;
-                    pairs[i] = new Pairs(pairsPanels[i], name, definition, alphabet, size, values, definitions, numOfDefinitions);
+                    pairs[i] = new Pairs(pairsPanels[i], name, alphabet, difficulty, size, values, definitions, numOfDefinitions);
                 }
 
                 // begin PuzzleButtons creation
@@ -467,27 +467,27 @@ namespace Learn_Kana_Easy___Basic
         /// </summary>
         public void curveEdge(Button pnl)
         {
-            int diameter = 8;
+            int radius = 8;
             System.Drawing.Drawing2D.GraphicsPath path = new GraphicsPath();
 
             // Angles are in degrees clockwise from the x-axis. 180 to 270 traces the top-left
             // corner.
-            path.AddArc(0, 0, diameter * 2, diameter * 2, float.Parse("180"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(0, diameter), new Point(diameter, 0), new Point(diameter, diameter) });
+            path.AddArc(0, 0, radius * 2, radius * 2, float.Parse("180"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
-            path.AddArc(pnl.Width - diameter * 2, 0, diameter * 2, diameter * 2, float.Parse("270"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(pnl.Width - diameter, 0), new Point(pnl.Width, diameter), new Point(pnl.Width - diameter, diameter) });
+            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, float.Parse("270"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
-            path.AddArc(0, pnl.Height - diameter * 2, diameter * 2, diameter * 2, float.Parse("90"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(0, pnl.Height - diameter), new Point(diameter, pnl.Height), new Point(diameter, pnl.Height - diameter) });
+            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("90"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
-            path.AddArc(pnl.Width - diameter * 2, pnl.Height - diameter * 2, diameter * 2, diameter * 2, float.Parse("0"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(pnl.Width - diameter, pnl.Height), new Point(pnl.Width, pnl.Height - diameter), new Point(pnl.Width - diameter, pnl.Height - diameter) });
+            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("0"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
-            path.AddRectangle(new Rectangle(0, diameter, diameter, pnl.Height - diameter * 2));
-            path.AddRectangle(new Rectangle(pnl.Width - diameter, diameter, diameter, pnl.Height - diameter * 2));
+            path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));
+            path.AddRectangle(new Rectangle(pnl.Width - radius, radius, radius, pnl.Height - radius * 2));
 
-            path.AddRectangle(new Rectangle(diameter, 0, pnl.Width - diameter * 2, pnl.Height));
+            path.AddRectangle(new Rectangle(radius, 0, pnl.Width - radius * 2, pnl.Height));
             // All figures go into one path, and the Region is formed from that path's fill.
             path.CloseAllFigures();
             pnl.Region = new System.Drawing.Region(path);
@@ -499,25 +499,25 @@ namespace Learn_Kana_Easy___Basic
         /// </summary>
         public static void curveEdge(Panel pnl)
         {
-            int diameter = 8;
+            int radius = 8;
             System.Drawing.Drawing2D.GraphicsPath path = new GraphicsPath();
 
-            path.AddArc(0, 0, diameter * 2, diameter * 2, float.Parse("180"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(0, diameter), new Point(diameter, 0), new Point(diameter, diameter) });
+            path.AddArc(0, 0, radius * 2, radius * 2, float.Parse("180"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
-            path.AddArc(pnl.Width - diameter * 2, 0, diameter * 2, diameter * 2, float.Parse("270"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(pnl.Width - diameter, 0), new Point(pnl.Width, diameter), new Point(pnl.Width - diameter, diameter) });
+            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, float.Parse("270"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
-            path.AddArc(0, pnl.Height - diameter * 2, diameter * 2, diameter * 2, float.Parse("90"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(0, pnl.Height - diameter), new Point(diameter, pnl.Height), new Point(diameter, pnl.Height - diameter) });
+            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("90"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
-            path.AddArc(pnl.Width - diameter * 2, pnl.Height - diameter * 2, diameter * 2, diameter * 2, float.Parse("0"), float.Parse("90"));
-            path.AddPolygon(new Point[] { new Point(pnl.Width - diameter, pnl.Height), new Point(pnl.Width, pnl.Height - diameter), new Point(pnl.Width - diameter, pnl.Height - diameter) });
+            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("0"), float.Parse("90"));
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
-            path.AddRectangle(new Rectangle(0, diameter, diameter, pnl.Height - diameter * 2));
-            path.AddRectangle(new Rectangle(pnl.Width - diameter, diameter, diameter, pnl.Height - diameter * 2));
+            path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));
+            path.AddRectangle(new Rectangle(pnl.Width - radius, radius, radius, pnl.Height - radius * 2));
 
-            path.AddRectangle(new Rectangle(diameter, 0, pnl.Width - diameter * 2, pnl.Height));
+            path.AddRectangle(new Rectangle(radius, 0, pnl.Width - radius * 2, pnl.Height));
             path.CloseAllFigures();
             pnl.Region = new System.Drawing.Region(path);
             path.Dispose();
