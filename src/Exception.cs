@@ -462,22 +462,22 @@ namespace Learn_Kana_Easy___Basic
             System.Drawing.Drawing2D.GraphicsPath curve = new System.Drawing.Drawing2D.GraphicsPath();
 
             //this curve is going to be the top left corner
-            curve.AddArc(0, 0, CurveHeight * 2, CurveHeight * 2, float.Parse("180"), float.Parse("90"));
+            curve.AddArc(0, 0, CurveHeight * 2, CurveHeight * 2, 180, 90);
             // CloseAllFigures turns the arc into a segment bounded by its chord from (0, 8) to (8,
             // 0). This triangle fills the rest of the 8×8 corner square up to (8, 8).
             curve.AddPolygon(new Point[3]{new Point(0, CurveHeight),new Point(CurveHeight, 0),
             new Point(CurveHeight, CurveHeight)});
 
             // Top right
-            curve.AddArc(pnl.Width - (CurveHeight * 2), 0, CurveHeight * 2, CurveHeight * 2, float.Parse("270"), float.Parse("90"));
+            curve.AddArc(pnl.Width - (CurveHeight * 2), 0, CurveHeight * 2, CurveHeight * 2, 270, 90);
             curve.AddPolygon(new Point[3] {new Point(pnl.Width - (CurveHeight), 0),new Point(pnl.Width, CurveHeight),new Point(pnl.Width - (CurveHeight), CurveHeight)});
 
             // Bottom left
-            curve.AddArc(0, pnl.Height - (CurveHeight * 2), CurveHeight * 2, CurveHeight * 2, float.Parse("90"), float.Parse("90"));
+            curve.AddArc(0, pnl.Height - (CurveHeight * 2), CurveHeight * 2, CurveHeight * 2, 90, 90);
             curve.AddPolygon(new Point[3] {new Point(0, pnl.Height - (CurveHeight)),new Point(CurveHeight, pnl.Height),new Point(CurveHeight, pnl.Height - (CurveHeight))});
 
             // Bottom right
-            curve.AddArc(pnl.Width - (CurveHeight * 2), pnl.Height - (CurveHeight * 2), CurveHeight * 2, CurveHeight * 2, float.Parse("0"), float.Parse("90"));
+            curve.AddArc(pnl.Width - (CurveHeight * 2), pnl.Height - (CurveHeight * 2), CurveHeight * 2, CurveHeight * 2, 0, 90);
             curve.AddPolygon(new Point[3] {new Point(pnl.Width - (CurveHeight), pnl.Height),new Point(pnl.Width, pnl.Height - (CurveHeight)),new Point(pnl.Width - (CurveHeight), pnl.Height - (CurveHeight))});
 
             ////Add the rest

@@ -176,7 +176,7 @@ namespace Learn_Kana_Easy___Basic
 
                 GraphicsPath path = new GraphicsPath();
                 // top left arc  
-                path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, Single.Parse("180"), Single.Parse("90"));
+                path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, 180, 90);
                 // add short corner
                 GraphicsPath triangle = path;
                 Point[] points = new Point[3] { new Point(0, rtcurve), new Point(rtcurve, 0), new Point(rtcurve, rtcurve)};
@@ -184,7 +184,7 @@ namespace Learn_Kana_Easy___Basic
                 triangle.AddPolygon(points);
 
                 // top right arc  
-                path.AddArc(grh.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, Single.Parse("270"), Single.Parse("90"));
+                path.AddArc(grh.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, 270, 90);
                 // add short corner
                 GraphicsPath triangleTop = path;
                 points = new Point[3] { new Point(grh.Width - rtcurve, 0), new Point(grh.Width, rtcurve), new Point(grh.Width - rtcurve, rtcurve)};
@@ -222,7 +222,7 @@ namespace Learn_Kana_Easy___Basic
                 // region and show as a hole.
                 GraphicsPath path = new GraphicsPath();
                 // top left arc  
-                path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, Single.Parse("180"), Single.Parse("90"));
+                path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, 180, 90);
                 // add short corner
                 GraphicsPath triangle = path;
                 // triangle is the same object as path, not a copy, so the polygon goes onto path.
@@ -233,7 +233,7 @@ namespace Learn_Kana_Easy___Basic
                 triangle.AddPolygon(points);
 
                 // top right arc  
-                path.AddArc(pnl.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, Single.Parse("270"), Single.Parse("90"));
+                path.AddArc(pnl.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, 270, 90);
                 // add short corner
                 GraphicsPath triangleTop = path;
                 points = new Point[3] { new Point(pnl.Width - rtcurve, 0), new Point(pnl.Width, rtcurve), new Point(pnl.Width - rtcurve, rtcurve) };
@@ -241,7 +241,7 @@ namespace Learn_Kana_Easy___Basic
                 triangleTop.AddPolygon(points);
 
                 //add left bottom arc.
-                path.AddArc(0, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, Single.Parse("90"), Single.Parse("90"));
+                path.AddArc(0, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, 90, 90);
                 //add short corner
                 GraphicsPath triangleLeft = path;
                 points = new Point[3] { new Point(0, pnl.Height - rtcurve), new Point(rtcurve, pnl.Height), new Point(rtcurve, pnl.Height - rtcurve) };
@@ -249,7 +249,7 @@ namespace Learn_Kana_Easy___Basic
                 triangleLeft.AddPolygon(points);
 
                 // add right bottom arc 
-                path.AddArc(pnl.Width - rtcurve * 2, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, Single.Parse("0"), Single.Parse("90"));
+                path.AddArc(pnl.Width - rtcurve * 2, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, 0, 90);
                 //add short corner 
                 GraphicsPath triangleRight = path;
                 points = new Point[3] { new Point(pnl.Width - rtcurve, pnl.Height), new Point(pnl.Width, pnl.Height - rtcurve), new Point(pnl.Width - rtcurve, pnl.Height - rtcurve) };
@@ -522,7 +522,7 @@ namespace Learn_Kana_Easy___Basic
             //Changes the version number to be the latest autogenerate version.
             String versionNumber = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             // The version is appended straight onto the current title, so each call adds it again.
-            this.Text = this.Text = this.Text + versionNumber;
+            this.Text = this.Text + versionNumber;
         }
 
         //Reads from an isolated storage file and returns what's within.
@@ -859,9 +859,9 @@ namespace Learn_Kana_Easy___Basic
 
                 #region DrawBars
                 double[] values;
-                double[] data = new double[5] { double.Parse(scoring[0].ToString()), double.Parse(scoring[1].ToString()),
-                                        double.Parse(scoring[2].ToString()), double.Parse(scoring[3].ToString()),
-                                        double.Parse(scoring[4].ToString())};
+                double[] data = new double[5] { scoring[0], scoring[1],
+                                        scoring[2], scoring[3],
+                                        scoring[4]};
 
                 values = data;
 
@@ -876,7 +876,7 @@ namespace Learn_Kana_Easy___Basic
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
                     if (pnlStudyCorrect.Height * (values[0] / values[3]) >= 1 || values[0] == 0)
-                        pnlStudyCorrect.Height = (int)(double.Parse((pnlStudyCorrect.Height).ToString()) * (values[0] / values[3]));
+                        pnlStudyCorrect.Height = (int)(pnlStudyCorrect.Height * (values[0] / values[3]));
                     else
                         pnlStudyCorrect.Height = 1;
 
@@ -901,7 +901,7 @@ namespace Learn_Kana_Easy___Basic
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
                     if (pnlStudyRuffly.Height * (values[1] / values[3]) >= 1 || values[1] == 0)
-                        pnlStudyRuffly.Height = (int)(double.Parse((pnlStudyRuffly.Height).ToString()) * (values[1] / values[3]));
+                        pnlStudyRuffly.Height = (int)(pnlStudyRuffly.Height * (values[1] / values[3]));
                     else
                         pnlStudyRuffly.Height = 1;
 
@@ -920,7 +920,7 @@ namespace Learn_Kana_Easy___Basic
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
                     if (pnlStudyWrong.Height * (values[2] / values[3]) >= 1 || values[2] == 0)
-                        pnlStudyWrong.Height = (int)(double.Parse((pnlStudyWrong.Height).ToString()) * (values[2] / values[3]));
+                        pnlStudyWrong.Height = (int)(pnlStudyWrong.Height * (values[2] / values[3]));
                     else
                         pnlStudyWrong.Height = 1;
 
@@ -939,7 +939,7 @@ namespace Learn_Kana_Easy___Basic
 
                     //Controls the overall height, makes sure it's not 0 or less than one, because it's a fraction of the whole and won't show.
                     if (pnlStudySkipped.Height * (values[4] / values[3]) >= 1 || values[4] == 0)
-                        pnlStudySkipped.Height = (int)(double.Parse((pnlStudySkipped.Height).ToString()) * (values[4] / values[3]));
+                        pnlStudySkipped.Height = (int)(pnlStudySkipped.Height * (values[4] / values[3]));
                     else
                         pnlStudySkipped.Height = 1;
 
@@ -989,7 +989,7 @@ namespace Learn_Kana_Easy___Basic
                 for (int i = 0; i < fileNames.Length; i++)
                 {
                     isoStore.DeleteFile(fileNames[i]);
-                    message += "\t" + fileNames[i].ToString() + "\n";
+                    message += "\t" + fileNames[i] + "\n";
                 }
 
                 MessageBox.Show(message);
@@ -1009,7 +1009,7 @@ namespace Learn_Kana_Easy___Basic
 
                 for (int i = 0; i < fileNames.Length; i++)
                 {
-                    message += "\t" + fileNames[i].ToString() + "\n";
+                    message += "\t" + fileNames[i] + "\n";
                 }
 
                 MessageBox.Show(message);
@@ -1026,7 +1026,7 @@ namespace Learn_Kana_Easy___Basic
                 for (int i = 0; i < fileNames.Length; i++)
                 {
                     isoStore.DeleteFile(fileNames[i]);
-                    message += "\t" + fileNames[i].ToString() + "\n";
+                    message += "\t" + fileNames[i] + "\n";
                 }
 
                 MessageBox.Show(message);

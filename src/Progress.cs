@@ -197,11 +197,11 @@ namespace Learn_Kana_Easy___Basic
             path = new GraphicsPath();
 
             // Left upper
-            path.AddArc(0, 0, xOffset * 2, xOffset * 2, float.Parse("180"), float.Parse("90"));
+            path.AddArc(0, 0, xOffset * 2, xOffset * 2, 180, 90);
             path.AddPolygon(new Point[] { new Point(0, xOffset), new Point(xOffset, 0), new Point(xOffset, xOffset) });
 
             // Left down
-            path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, float.Parse("90"), float.Parse("90"));
+            path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 90, 90);
             path.AddPolygon(new Point[] { new Point(0, pnl.Height - xOffset), new Point(xOffset, pnl.Height), new Point(xOffset, pnl.Height - xOffset) });
 
             path.AddRectangle(new Rectangle(0, xOffset, xOffset, pnl.Height - xOffset * 2));
@@ -223,11 +223,11 @@ namespace Learn_Kana_Easy___Basic
             path = new GraphicsPath();
 
             // Right upper
-            path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, float.Parse("270"), float.Parse("90"));
+            path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, 270, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, 0), new Point(pnl.Width, xOffset), new Point(pnl.Width - xOffset, xOffset) });
 
             // Right down
-            path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, float.Parse("0"), float.Parse("90"));
+            path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 0, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, pnl.Height), new Point(pnl.Width, pnl.Height - xOffset), new Point(pnl.Width - xOffset, pnl.Height - xOffset) });
 
             path.AddRectangle(new Rectangle(pnl.Width - xOffset, xOffset, xOffset, pnl.Height - xOffset * 2));
@@ -248,19 +248,19 @@ namespace Learn_Kana_Easy___Basic
                 GraphicsPath path = new GraphicsPath();
 
                 // Left upper
-                path.AddArc(0, 0, xOffset * 2, xOffset * 2, float.Parse("180"), float.Parse("90"));
+                path.AddArc(0, 0, xOffset * 2, xOffset * 2, 180, 90);
                 path.AddPolygon(new Point[] { new Point(0, xOffset), new Point(xOffset, 0), new Point(xOffset, xOffset) });
 
                 // Right upper
-                path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, float.Parse("270"), float.Parse("90"));
+                path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, 270, 90);
                 path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, 0), new Point(pnl.Width, xOffset), new Point(pnl.Width - xOffset, xOffset) });
 
                 // Left down
-                path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, float.Parse("90"), float.Parse("90"));
+                path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 90, 90);
                 path.AddPolygon(new Point[] { new Point(0, pnl.Height - xOffset), new Point(xOffset, pnl.Height), new Point(xOffset, pnl.Height - xOffset) });
 
                 // Right down
-                path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, float.Parse("0"), float.Parse("90"));
+                path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 0, 90);
                 path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, pnl.Height), new Point(pnl.Width, pnl.Height - xOffset), new Point(pnl.Width - xOffset, pnl.Height - xOffset) });
 
                 path.AddRectangle(new Rectangle(0, xOffset, xOffset, pnl.Height - xOffset * 2));
@@ -287,7 +287,7 @@ namespace Learn_Kana_Easy___Basic
         // statistics panel and a margin.
         public int width(int color)
         {
-            double[] c = new double[] { double.Parse(nos[0].ToString()), double.Parse(nos[1].ToString()), double.Parse(nos[2].ToString()) };
+            double[] c = new double[] { nos[0], nos[1], nos[2] };
             // d is the total number of words across the three types.
             double d = c[0] + c[1] + c[2];
             switch (color)
@@ -298,7 +298,7 @@ namespace Learn_Kana_Easy___Basic
                         // The space for the bars is the panel width less dateStats and a 60 pixel
                         // margin. For example, 900 - 200 - 60 leaves 640 pixels, and a type
                         // holding 10 of 40 words gets 640 * 0.25 = 160 pixels.
-                        return (int)(double.Parse((flp.Width - dateStats.Width - 60).ToString()) * (c[2] / d));
+                        return (int)((flp.Width - dateStats.Width - 60) * (c[2] / d));
                     }
                     catch
                     {
@@ -307,7 +307,7 @@ namespace Learn_Kana_Easy___Basic
                 case 1:
                     try
                     {
-                        return (int)(double.Parse((flp.Width - dateStats.Width - 60).ToString()) * (c[1] / d));
+                        return (int)((flp.Width - dateStats.Width - 60) * (c[1] / d));
                     }
                     catch
                     {
@@ -316,7 +316,7 @@ namespace Learn_Kana_Easy___Basic
                 case 2:
                     try
                     {
-                        return (int)(double.Parse((flp.Width - dateStats.Width - 60).ToString()) * (c[0] / d));
+                        return (int)((flp.Width - dateStats.Width - 60) * (c[0] / d));
                     }
                     catch
                     {

@@ -472,16 +472,16 @@ namespace Learn_Kana_Easy___Basic
 
             // Angles are in degrees clockwise from the x-axis. 180 to 270 traces the top-left
             // corner.
-            path.AddArc(0, 0, radius * 2, radius * 2, float.Parse("180"), float.Parse("90"));
+            path.AddArc(0, 0, radius * 2, radius * 2, 180, 90);
             path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
-            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, float.Parse("270"), float.Parse("90"));
+            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, 270, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
-            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("90"), float.Parse("90"));
+            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, 90, 90);
             path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
-            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("0"), float.Parse("90"));
+            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, 0, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
             path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));
@@ -502,16 +502,16 @@ namespace Learn_Kana_Easy___Basic
             int radius = 8;
             System.Drawing.Drawing2D.GraphicsPath path = new GraphicsPath();
 
-            path.AddArc(0, 0, radius * 2, radius * 2, float.Parse("180"), float.Parse("90"));
+            path.AddArc(0, 0, radius * 2, radius * 2, 180, 90);
             path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
-            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, float.Parse("270"), float.Parse("90"));
+            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, 270, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
-            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("90"), float.Parse("90"));
+            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, 90, 90);
             path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
-            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, float.Parse("0"), float.Parse("90"));
+            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, 0, 90);
             path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
             path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));

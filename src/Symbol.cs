@@ -126,7 +126,7 @@ namespace Learn_Kana_Easy___Basic
 
             // An empty symbol shows "?" so the card never appears blank.
             if (this.symbol != "")
-                symbolText.Text = "" + this.symbol;
+                symbolText.Text = this.symbol;
             else
                 symbolText.Text = "?";
             symbolText.TextAlign = ContentAlignment.MiddleCenter;
@@ -134,7 +134,7 @@ namespace Learn_Kana_Easy___Basic
             symbolText.Font = small;
             symbolText.Click += new EventHandler(this.TabControl_Click);
 
-            letterLabel.Text = "" + this.romanji;
+            letterLabel.Text = this.romanji;
             letterLabel.TextAlign = ContentAlignment.MiddleCenter;
             letterLabel.Dock = DockStyle.Fill;
             letterLabel.Font = small;
@@ -439,28 +439,28 @@ namespace Learn_Kana_Easy___Basic
             int size = 8;
 
             GraphicsPath roundEdge = new GraphicsPath();
-            roundEdge.AddArc(0, 0, size * 2, size * 2, float.Parse("180"), float.Parse("90"));
+            roundEdge.AddArc(0, 0, size * 2, size * 2, 180, 90);
             roundEdge.AddPolygon(new[]{    
                 new Point(0, size),
                 new Point(size, 0),
                 new Point(size, size)
             });
 
-            roundEdge.AddArc(pnl.Width - size * 2, 0, size * 2, size * 2, float.Parse("270"), float.Parse("90"));
+            roundEdge.AddArc(pnl.Width - size * 2, 0, size * 2, size * 2, 270, 90);
             roundEdge.AddPolygon(new[]{
                 new Point(pnl.Width - size, 0),
                 new Point(pnl.Width, size),
                 new Point(pnl.Width - size, size)
             });
 
-            roundEdge.AddArc(0, pnl.Height - size * 2, size * 2, size * 2, float.Parse("90"), float.Parse("90"));
+            roundEdge.AddArc(0, pnl.Height - size * 2, size * 2, size * 2, 90, 90);
             roundEdge.AddPolygon(new[]{
                 new Point(0, pnl.Height - size),
                 new Point(size, pnl.Height),
                 new Point(size, pnl.Height - size)
             });
 
-            roundEdge.AddArc(pnl.Width - size * 2, pnl.Height - size * 2, size * 2, size * 2, float.Parse("0"), float.Parse("90"));
+            roundEdge.AddArc(pnl.Width - size * 2, pnl.Height - size * 2, size * 2, size * 2, 0, 90);
             roundEdge.AddPolygon(new[]{	
                 new Point(pnl.Width - size, pnl.Height),
                 new Point(pnl.Width, pnl.Height - size),

@@ -756,19 +756,19 @@ namespace Learn_Kana_Easy___Basic
                 System.Drawing.Drawing2D.GraphicsPath gPath = new System.Drawing.Drawing2D.GraphicsPath();
 
                 //Top Left
-                gPath.AddArc(0, 0, curvature * 2, curvature * 2, float.Parse("180"), float.Parse("90"));
+                gPath.AddArc(0, 0, curvature * 2, curvature * 2, 180, 90);
                 gPath.AddPolygon(new Point[] { new Point(0, curvature), new Point(curvature, 0), new Point(curvature, curvature) });
 
                 //Top right
-                gPath.AddArc(pnl.Width - curvature * 2, 0, curvature * 2, curvature * 2, float.Parse("270"), float.Parse("90"));
+                gPath.AddArc(pnl.Width - curvature * 2, 0, curvature * 2, curvature * 2, 270, 90);
                 gPath.AddPolygon(new Point[] { new Point(pnl.Width - curvature, 0), new Point(pnl.Width, curvature), new Point(pnl.Width - curvature, curvature) });
 
                 //Bottom Left
-                gPath.AddArc(0, pnl.Height - curvature * 2, curvature * 2, curvature * 2, float.Parse("90"), float.Parse("90"));
+                gPath.AddArc(0, pnl.Height - curvature * 2, curvature * 2, curvature * 2, 90, 90);
                 gPath.AddPolygon(new Point[] { new Point(0, pnl.Height - curvature), new Point(curvature, pnl.Height), new Point(curvature, pnl.Height - curvature) });
 
                 //Bottom Right
-                gPath.AddArc(pnl.Width - curvature * 2, pnl.Height - curvature * 2, curvature * 2, curvature * 2, float.Parse("0"), float.Parse("90"));
+                gPath.AddArc(pnl.Width - curvature * 2, pnl.Height - curvature * 2, curvature * 2, curvature * 2, 0, 90);
                 gPath.AddPolygon(new Point[] { new Point(pnl.Width - curvature, pnl.Height), new Point(pnl.Width, pnl.Height - curvature), new Point(pnl.Width - curvature, pnl.Height - curvature) });
 
                 gPath.AddRectangle(new Rectangle(0, curvature, curvature, pnl.Height - curvature * 2));
@@ -799,19 +799,19 @@ namespace Learn_Kana_Easy___Basic
                 System.Drawing.Drawing2D.GraphicsPath gPath = new System.Drawing.Drawing2D.GraphicsPath();
 
                 //Top Left
-                gPath.AddArc(0, 0, curvature * 2, curvature * 2, float.Parse("180"), float.Parse("90"));
+                gPath.AddArc(0, 0, curvature * 2, curvature * 2, 180, 90);
                 gPath.AddPolygon(new Point[] { new Point(0, curvature), new Point(curvature, 0), new Point(curvature, curvature) });
 
                 //Top right
-                gPath.AddArc(pnl.Width - curvature * 2, 0, curvature * 2, curvature * 2, float.Parse("270"), float.Parse("90"));
+                gPath.AddArc(pnl.Width - curvature * 2, 0, curvature * 2, curvature * 2, 270, 90);
                 gPath.AddPolygon(new Point[] { new Point(pnl.Width - curvature, 0), new Point(pnl.Width, curvature), new Point(pnl.Width - curvature, curvature) });
 
                 //Bottom Left
-                gPath.AddArc(0, pnl.Height - curvature * 2, curvature * 2, curvature * 2, float.Parse("90"), float.Parse("90"));
+                gPath.AddArc(0, pnl.Height - curvature * 2, curvature * 2, curvature * 2, 90, 90);
                 gPath.AddPolygon(new Point[] { new Point(0, pnl.Height - curvature), new Point(curvature, pnl.Height), new Point(curvature, pnl.Height - curvature) });
 
                 //Bottom Right
-                gPath.AddArc(pnl.Width - curvature * 2, pnl.Height - curvature * 2, curvature * 2, curvature * 2, float.Parse("0"), float.Parse("90"));
+                gPath.AddArc(pnl.Width - curvature * 2, pnl.Height - curvature * 2, curvature * 2, curvature * 2, 0, 90);
                 gPath.AddPolygon(new Point[] { new Point(pnl.Width - curvature, pnl.Height), new Point(pnl.Width, pnl.Height - curvature), new Point(pnl.Width - curvature, pnl.Height - curvature) });
 
                 gPath.AddRectangle(new Rectangle(0, curvature, curvature, pnl.Height - curvature * 2));
