@@ -178,18 +178,16 @@ namespace Learn_Kana_Easy___Basic
                 // top left arc  
                 path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, 180, 90);
                 // add short corner
-                GraphicsPath triangle = path;
                 Point[] points = new Point[3] { new Point(0, rtcurve), new Point(rtcurve, 0), new Point(rtcurve, rtcurve)};
                 
-                triangle.AddPolygon(points);
+                path.AddPolygon(points);
 
                 // top right arc  
                 path.AddArc(grh.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, 270, 90);
                 // add short corner
-                GraphicsPath triangleTop = path;
                 points = new Point[3] { new Point(grh.Width - rtcurve, 0), new Point(grh.Width, rtcurve), new Point(grh.Width - rtcurve, rtcurve)};
 
-                triangleTop.AddPolygon(points);
+                path.AddPolygon(points);
 
                 path.AddRectangle(new Rectangle( new Point(rtcurve, 0), new Size(grh.Width - (2*rtcurve), rtcurve)));
 
@@ -224,37 +222,32 @@ namespace Learn_Kana_Easy___Basic
                 // top left arc  
                 path.AddArc(0, 0, rtcurve * 2, rtcurve * 2, 180, 90);
                 // add short corner
-                GraphicsPath triangle = path;
-                // triangle is the same object as path, not a copy, so the polygon goes onto path.
                 // CloseAllFigures later closes the arc with its chord, and this triangle fills the
                 // space between that chord and the corner square, making a quarter disc.
                 Point[] points = new Point[3] { new Point(0, rtcurve), new Point(rtcurve, 0), new Point(rtcurve, rtcurve) };
 
-                triangle.AddPolygon(points);
+                path.AddPolygon(points);
 
                 // top right arc  
                 path.AddArc(pnl.Width - rtcurve * 2, 0, rtcurve * 2, rtcurve * 2, 270, 90);
                 // add short corner
-                GraphicsPath triangleTop = path;
                 points = new Point[3] { new Point(pnl.Width - rtcurve, 0), new Point(pnl.Width, rtcurve), new Point(pnl.Width - rtcurve, rtcurve) };
 
-                triangleTop.AddPolygon(points);
+                path.AddPolygon(points);
 
                 //add left bottom arc.
                 path.AddArc(0, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, 90, 90);
                 //add short corner
-                GraphicsPath triangleLeft = path;
                 points = new Point[3] { new Point(0, pnl.Height - rtcurve), new Point(rtcurve, pnl.Height), new Point(rtcurve, pnl.Height - rtcurve) };
 
-                triangleLeft.AddPolygon(points);
+                path.AddPolygon(points);
 
                 // add right bottom arc 
                 path.AddArc(pnl.Width - rtcurve * 2, pnl.Height - rtcurve * 2, rtcurve * 2, rtcurve * 2, 0, 90);
                 //add short corner 
-                GraphicsPath triangleRight = path;
                 points = new Point[3] { new Point(pnl.Width - rtcurve, pnl.Height), new Point(pnl.Width, pnl.Height - rtcurve), new Point(pnl.Width - rtcurve, pnl.Height - rtcurve) };
 
-                triangleRight.AddPolygon(points);
+                path.AddPolygon(points);
 
                 //Add In Main Body Rectangle
                 path.AddRectangle(new Rectangle(new Point(0, rtcurve), new Size(rtcurve, pnl.Height - rtcurve * 2)));
@@ -397,9 +390,6 @@ namespace Learn_Kana_Easy___Basic
 
                 for (int i = 0; i < noOfAlphabets; i++)
                 {
-                    //Reset our alphabetCharactals
-                    int[] alphabetCharacteristics = new int[noOfAlphabets];
-
                     //To begin with we need to get our overall file, which tells us a list of our alphabets, and how many characters are in each.
                     String inputData = readBinary("alphabetFile.lke");
                     data = inputData.Split(new Char[] { ';' });
@@ -858,12 +848,7 @@ namespace Learn_Kana_Easy___Basic
                 #endregion
 
                 #region DrawBars
-                double[] values;
-                double[] data = new double[5] { scoring[0], scoring[1],
-                                        scoring[2], scoring[3],
-                                        scoring[4]};
-
-                values = data;
+                double[] values = new double[5] { scoring[0], scoring[1], scoring[2], scoring[3], scoring[4] };
 
                 int differene;
                 int change;

@@ -64,9 +64,8 @@ namespace Learn_Kana_Easy___Basic
                         writer.Write(tempDate + ";" + inActive + ";" + studying + ";" + learned + ";");
                     }
                     DateTime dateNow = getDate();
-                    int[] tempDS = { dateNow.Year, dateNow.Month, dateNow.Day };
-                    int[] dateStats = tempDS;
-                    writer.Write(tempToString(dateStats) + ";" + cardStats[0] + ";" + cardStats[1] + ";" + cardStats[2] + ";");
+                    int[] dateStats = { dateNow.Year, dateNow.Month, dateNow.Day };
+                    writer.Write(dateToString(dateStats) + ";" + cardStats[0] + ";" + cardStats[1] + ";" + cardStats[2] + ";");
                     writer.Close();
                     stream4.Close();
                 }
@@ -158,7 +157,7 @@ namespace Learn_Kana_Easy___Basic
         /// <summary>
         /// Expects {year, month, day} and returns "d/m/y", the same form the progress file parses.
         /// </summary>
-        public string tempToString(int[] date)
+        public string dateToString(int[] date)
         {
             return date[2] + "/" + date[1] + "/" + date[0];
         }

@@ -40,8 +40,7 @@ namespace Learn_Kana_Easy___Basic
                 this.nav = nav;
                 this.btnNavTo = btnNavTo;
 
-                string puzzleInfo = "";
-                puzzleInfo = readBinary("puzzleFile.lke"); // retrieve all instructions for puzzle building
+                string puzzleInfo = readBinary("puzzleFile.lke"); // retrieve all instructions for puzzle building
 
                 // Fields are read by position with no type markers. Field 0 is the puzzle count,
                 // and each puzzle's fields follow in sequence. A count or size that disagrees with

@@ -35,12 +35,8 @@ namespace Learn_Kana_Easy___Basic
                 btnSizeSmall, btnSizeMedium, btnSizeLarge);
 
                 //initialise the color changes
-                colorInactive = new System.Drawing.Color();
-                // The new Color() on the line before is overwritten at once.
                 colorInactive = System.Drawing.Color.White;
-                colorStudying = new System.Drawing.Color();
                 colorStudying = System.Drawing.Color.Orange;
-                colorLearned = new System.Drawing.Color();
                 colorLearned = System.Drawing.Color.SpringGreen;
                 installedAlphabets = new string[noOfAlphabets];
                 installedAlphabets[0] = "hiragana";installedAlphabets[1] = "katakana";

@@ -376,8 +376,7 @@ namespace Learn_Kana_Easy___Basic
                 #region Searching String
                 // The save file holds six ';'-separated fields per card, with the status as the
                 // sixth. Card 3, for example, stores its status at index 3*6-1 = 17.
-                string listStr = "";
-                listStr = readBinary(this.alphabet + "Symbol.lke");
+                string listStr = readBinary(this.alphabet + "Symbol.lke");
                 string[] stuff = listStr.Split(';');
                 stuff[(this.cardNo * 6) - 1] = status;
                 string writeStr = "";

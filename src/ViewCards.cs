@@ -276,15 +276,14 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                ToolStripMenuItem temp = (ToolStripMenuItem)sender;
-                string temp1 = temp.Name;
+                ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
                 // The menu item's Name must be the card's index written as an integer. A
                 // non-numeric name throws and shows the generic error.
-                int index = int.Parse(temp1);
-                string parent = temp.Text;
+                int index = int.Parse(menuItem.Name);
+                string side = menuItem.Text;
                 // The side is chosen by matching the item's visible Text, so renaming a menu entry
                 // breaks the mapping.
-                switch (parent)
+                switch (side)
                 {
                     case "1 - Symbol":
                         tabCards[index].SelectedIndex = 0;
@@ -310,12 +309,11 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                ToolStripMenuItem temp = (ToolStripMenuItem)sender;
-                string temp1 = temp.Name;
+                ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
                 // Same rules as viewSide, applied to the katakana card array.
-                int index = int.Parse(temp1);
-                string parent = temp.Text;
-                switch (parent)
+                int index = int.Parse(menuItem.Name);
+                string side = menuItem.Text;
+                switch (side)
                 {
                     case "1 - Symbol":
                         tabCardsKatakana[index].SelectedIndex = 0;

@@ -291,8 +291,7 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                int[] name = new int[2];
-                name = getName(sender);
+                int[] name = getName(sender);
                 if (drawing)
                 {
                     if (name == clickCoords)
@@ -360,8 +359,7 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                int[] name = new int[2];
-                name = getName(sender);
+                int[] name = getName(sender);
                 if (!drawing)
                 {
                     if (lblLetters[name[0], name[1]].ForeColor == Color.LightPink)
@@ -744,15 +742,14 @@ namespace Learn_Kana_Easy___Basic
             }
         }
         /// <summary>
-        /// Clips pnl to a rounded rectangle: arcs of radius curvatude at the corners, plus strips
+        /// Clips pnl to a rounded rectangle: arcs of radius curvature at the corners, plus strips
         /// covering the rest. With 8 on a 330-wide panel, the middle strip is 314 wide and full
         /// height.
         /// </summary>
-        public void roundEdgesOf(Panel pnl, int curvatude)
+        public void roundEdgesOf(Panel pnl, int curvature)
         {
             try
             {
-                int curvature = curvatude;
                 System.Drawing.Drawing2D.GraphicsPath gPath = new System.Drawing.Drawing2D.GraphicsPath();
 
                 //Top Left
