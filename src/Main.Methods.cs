@@ -471,7 +471,7 @@ namespace Learn_Kana_Easy___Basic
             try
             {
                 //set the card stats variable to 0.
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < cardStats.Length; i++)
                     cardStats[i] = 0;
 
                 //begin the count.

@@ -190,24 +190,24 @@ namespace Learn_Kana_Easy___Basic
         // Rounds the left hand side corners of a panel.
         public void curvePanelL(Panel pnl)
         {
-            // xOffset represents width of the rounded corners.
-            int xOffset = 6;
+            // The radius of the rounded corners.
+            int radius = 6;
             // The rounded region is built from quarter arcs and filler shapes. The shapes overlap,
             // and the region covers everything they enclose.
             path = new GraphicsPath();
 
             // Left upper
-            path.AddArc(0, 0, xOffset * 2, xOffset * 2, 180, 90);
-            path.AddPolygon(new Point[] { new Point(0, xOffset), new Point(xOffset, 0), new Point(xOffset, xOffset) });
+            path.AddArc(0, 0, radius * 2, radius * 2, 180, 90);
+            path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
             // Left down
-            path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 90, 90);
-            path.AddPolygon(new Point[] { new Point(0, pnl.Height - xOffset), new Point(xOffset, pnl.Height), new Point(xOffset, pnl.Height - xOffset) });
+            path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, 90, 90);
+            path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
-            path.AddRectangle(new Rectangle(0, xOffset, xOffset, pnl.Height - xOffset * 2));
+            path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));
             // This rectangle reaches past the panel's right edge. Anything outside the panel is
             // clipped, so the right side stays square.
-            path.AddRectangle(new Rectangle(xOffset, 0, pnl.Width, pnl.Height));
+            path.AddRectangle(new Rectangle(radius, 0, pnl.Width, pnl.Height));
             path.CloseAllFigures();
 
             // The region clips both the drawing and the mouse hits to the rounded shape.
@@ -217,21 +217,21 @@ namespace Learn_Kana_Easy___Basic
         // Rounds the right hand side corners of a panel.
         public void curvePanelR(Panel pnl)
         {
-            // The 6 pixel offset gives corners of 12 pixel diameter. This matches curvePanelL, so
+            // The 6 pixel radius gives corners of 12 pixel diameter. This matches curvePanelL, so
             // the two ends of the row look the same.
-            int xOffset = 6;
+            int radius = 6;
             path = new GraphicsPath();
 
             // Right upper
-            path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, 270, 90);
-            path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, 0), new Point(pnl.Width, xOffset), new Point(pnl.Width - xOffset, xOffset) });
+            path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, 270, 90);
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
             // Right down
-            path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 0, 90);
-            path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, pnl.Height), new Point(pnl.Width, pnl.Height - xOffset), new Point(pnl.Width - xOffset, pnl.Height - xOffset) });
+            path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, 0, 90);
+            path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
-            path.AddRectangle(new Rectangle(pnl.Width - xOffset, xOffset, xOffset, pnl.Height - xOffset * 2));
-            path.AddRectangle(new Rectangle(0, 0, pnl.Width - xOffset, pnl.Height));
+            path.AddRectangle(new Rectangle(pnl.Width - radius, radius, radius, pnl.Height - radius * 2));
+            path.AddRectangle(new Rectangle(0, 0, pnl.Width - radius, pnl.Height));
 
             path.CloseAllFigures();
 
@@ -244,30 +244,30 @@ namespace Learn_Kana_Easy___Basic
         {
             try
             {
-                int xOffset = 6;
+                int radius = 6;
                 GraphicsPath path = new GraphicsPath();
 
                 // Left upper
-                path.AddArc(0, 0, xOffset * 2, xOffset * 2, 180, 90);
-                path.AddPolygon(new Point[] { new Point(0, xOffset), new Point(xOffset, 0), new Point(xOffset, xOffset) });
+                path.AddArc(0, 0, radius * 2, radius * 2, 180, 90);
+                path.AddPolygon(new Point[] { new Point(0, radius), new Point(radius, 0), new Point(radius, radius) });
 
                 // Right upper
-                path.AddArc(pnl.Width - xOffset * 2, 0, xOffset * 2, xOffset * 2, 270, 90);
-                path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, 0), new Point(pnl.Width, xOffset), new Point(pnl.Width - xOffset, xOffset) });
+                path.AddArc(pnl.Width - radius * 2, 0, radius * 2, radius * 2, 270, 90);
+                path.AddPolygon(new Point[] { new Point(pnl.Width - radius, 0), new Point(pnl.Width, radius), new Point(pnl.Width - radius, radius) });
 
                 // Left down
-                path.AddArc(0, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 90, 90);
-                path.AddPolygon(new Point[] { new Point(0, pnl.Height - xOffset), new Point(xOffset, pnl.Height), new Point(xOffset, pnl.Height - xOffset) });
+                path.AddArc(0, pnl.Height - radius * 2, radius * 2, radius * 2, 90, 90);
+                path.AddPolygon(new Point[] { new Point(0, pnl.Height - radius), new Point(radius, pnl.Height), new Point(radius, pnl.Height - radius) });
 
                 // Right down
-                path.AddArc(pnl.Width - xOffset * 2, pnl.Height - xOffset * 2, xOffset * 2, xOffset * 2, 0, 90);
-                path.AddPolygon(new Point[] { new Point(pnl.Width - xOffset, pnl.Height), new Point(pnl.Width, pnl.Height - xOffset), new Point(pnl.Width - xOffset, pnl.Height - xOffset) });
+                path.AddArc(pnl.Width - radius * 2, pnl.Height - radius * 2, radius * 2, radius * 2, 0, 90);
+                path.AddPolygon(new Point[] { new Point(pnl.Width - radius, pnl.Height), new Point(pnl.Width, pnl.Height - radius), new Point(pnl.Width - radius, pnl.Height - radius) });
 
-                path.AddRectangle(new Rectangle(0, xOffset, xOffset, pnl.Height - xOffset * 2));
-                path.AddRectangle(new Rectangle(pnl.Width - xOffset, xOffset, xOffset, pnl.Height - xOffset * 2));
-                // The middle rectangle is narrowed by both offsets, so it does not cover the
+                path.AddRectangle(new Rectangle(0, radius, radius, pnl.Height - radius * 2));
+                path.AddRectangle(new Rectangle(pnl.Width - radius, radius, radius, pnl.Height - radius * 2));
+                // The middle rectangle is narrowed by both radii, so it does not cover the
                 // rounded corners.
-                path.AddRectangle(new Rectangle(xOffset, 0, pnl.Width - xOffset * 2, pnl.Height));
+                path.AddRectangle(new Rectangle(radius, 0, pnl.Width - radius * 2, pnl.Height));
                 path.CloseAllFigures();
 
                 pnl.Region = new Region(path);

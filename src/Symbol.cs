@@ -64,7 +64,7 @@ namespace Learn_Kana_Easy___Basic
             this.letterLabel = new Label();
             #region Tab Setup and Filling
 
-            for (int i = 0; i < 2; i++)
+            for (int i = 0; i < this.pages.Length; i++)
             {
                 this.pages[i] = new TabPage();
                 this.pages[i].BorderStyle = BorderStyle.FixedSingle;
